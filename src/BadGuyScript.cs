@@ -17,7 +17,7 @@ public class BadGuyScript : MonoBehaviour
 
     void OnTriggerEnter(Collider c)
     {
-        if (c.GetComponent<Collider>().name.Contains("Player"))
+        if (c.name.Contains("Player"))
         {
             SoundController.Static.PlayBIKECrashSound();
             SoundController.Static.boostAudioControl.enabled = false;
